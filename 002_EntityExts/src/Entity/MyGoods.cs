@@ -1,0 +1,9 @@
+namespace Entity
+{
+    /// <summary>
+    /// 商品
+    /// </summary>
+    public class MyGoods
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Entity
+{
+    /// <summary>
+    /// 名称
+    /// </summary>
+    public class MyNoun
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Entity
+{
+    /// <summary>
+    /// 打印设置
+    /// </summary>
+    public class MyPrintSetting
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Entity
+{
+    /// <summary>
+    /// 用户
+    /// </summary>
+    public class MyUser
+    {
+    }
+}
