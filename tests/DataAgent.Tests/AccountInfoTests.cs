@@ -1,4 +1,3 @@
-using DataAgent;
 using Stubs;
 using System;
 using System.IO;
